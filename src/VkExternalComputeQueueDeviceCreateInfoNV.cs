@@ -1,0 +1,13 @@
+namespace LightVK;
+
+/// <summary>
+/// Chained through pNext; sType must name this struct before it is passed in.
+/// </summary>
+public struct VkExternalComputeQueueDeviceCreateInfoNV
+{
+    public VkStructureType sType;
+
+    public unsafe void* pNext;
+
+    public uint reservedExternalQueues;
+}

@@ -1,0 +1,12 @@
+using System;
+
+namespace LightVK;
+
+/// <summary>
+/// Only None is defined.
+/// </summary>
+[Flags]
+public enum VkRefreshObjectFlagsKHR
+{
+    None = 0
+}
