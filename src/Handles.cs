@@ -1073,4 +1073,1717 @@ namespace LightVK
       return this.Handle.GetHashCode();
     }
     }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkBuffer : IEquatable<VkBuffer>
+    {
+    public readonly ulong Handle;
+
+    public VkBuffer(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkBuffer Null => new VkBuffer(0UL);
+
+    public static implicit operator VkBuffer(ulong handle)
+    {
+      return new VkBuffer(handle);
+    }
+
+    public static bool operator ==(VkBuffer left, VkBuffer right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkBuffer left, VkBuffer right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkBuffer left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkBuffer left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkBuffer h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkBuffer h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkBufferView : IEquatable<VkBufferView>
+    {
+    public readonly ulong Handle;
+
+    public VkBufferView(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkBufferView Null => new VkBufferView(0UL);
+
+    public static implicit operator VkBufferView(ulong handle)
+    {
+      return new VkBufferView(handle);
+    }
+
+    public static bool operator ==(VkBufferView left, VkBufferView right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkBufferView left, VkBufferView right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkBufferView left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkBufferView left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkBufferView h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkBufferView h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT. Natively a pointer, which is eight
+    /// bytes on 64-bit, like the rest.
+    /// </summary>
+    public struct VkCommandBuffer : IEquatable<VkCommandBuffer>
+    {
+    public readonly ulong Handle;
+
+    public VkCommandBuffer(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkCommandBuffer Null => new VkCommandBuffer(0UL);
+
+    public static implicit operator VkCommandBuffer(ulong handle)
+    {
+      return new VkCommandBuffer(handle);
+    }
+
+    public static bool operator ==(VkCommandBuffer left, VkCommandBuffer right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkCommandBuffer left, VkCommandBuffer right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkCommandBuffer left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkCommandBuffer left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkCommandBuffer h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkCommandBuffer h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkCommandPool : IEquatable<VkCommandPool>
+    {
+    public readonly ulong Handle;
+
+    public VkCommandPool(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkCommandPool Null => new VkCommandPool(0UL);
+
+    public static implicit operator VkCommandPool(ulong handle)
+    {
+      return new VkCommandPool(handle);
+    }
+
+    public static bool operator ==(VkCommandPool left, VkCommandPool right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkCommandPool left, VkCommandPool right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkCommandPool left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkCommandPool left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkCommandPool h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkCommandPool h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkCudaModuleNV : IEquatable<VkCudaModuleNV>
+    {
+    public readonly ulong Handle;
+
+    public VkCudaModuleNV(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkCudaModuleNV Null => new VkCudaModuleNV(0UL);
+
+    public static implicit operator VkCudaModuleNV(ulong handle)
+    {
+      return new VkCudaModuleNV(handle);
+    }
+
+    public static bool operator ==(VkCudaModuleNV left, VkCudaModuleNV right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkCudaModuleNV left, VkCudaModuleNV right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkCudaModuleNV left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkCudaModuleNV left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkCudaModuleNV h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkCudaModuleNV h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkDescriptorPool : IEquatable<VkDescriptorPool>
+    {
+    public readonly ulong Handle;
+
+    public VkDescriptorPool(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkDescriptorPool Null => new VkDescriptorPool(0UL);
+
+    public static implicit operator VkDescriptorPool(ulong handle)
+    {
+      return new VkDescriptorPool(handle);
+    }
+
+    public static bool operator ==(VkDescriptorPool left, VkDescriptorPool right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkDescriptorPool left, VkDescriptorPool right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkDescriptorPool left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkDescriptorPool left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkDescriptorPool h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkDescriptorPool h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkDescriptorSet : IEquatable<VkDescriptorSet>
+    {
+    public readonly ulong Handle;
+
+    public VkDescriptorSet(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkDescriptorSet Null => new VkDescriptorSet(0UL);
+
+    public static implicit operator VkDescriptorSet(ulong handle)
+    {
+      return new VkDescriptorSet(handle);
+    }
+
+    public static bool operator ==(VkDescriptorSet left, VkDescriptorSet right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkDescriptorSet left, VkDescriptorSet right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkDescriptorSet left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkDescriptorSet left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkDescriptorSet h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkDescriptorSet h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkDescriptorSetLayout : IEquatable<VkDescriptorSetLayout>
+    {
+    public readonly ulong Handle;
+
+    public VkDescriptorSetLayout(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkDescriptorSetLayout Null => new VkDescriptorSetLayout(0UL);
+
+    public static implicit operator VkDescriptorSetLayout(ulong handle)
+    {
+      return new VkDescriptorSetLayout(handle);
+    }
+
+    public static bool operator ==(VkDescriptorSetLayout left, VkDescriptorSetLayout right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkDescriptorSetLayout left, VkDescriptorSetLayout right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkDescriptorSetLayout left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkDescriptorSetLayout left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkDescriptorSetLayout h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkDescriptorSetLayout h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkDeviceMemory : IEquatable<VkDeviceMemory>
+    {
+    public readonly ulong Handle;
+
+    public VkDeviceMemory(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkDeviceMemory Null => new VkDeviceMemory(0UL);
+
+    public static implicit operator VkDeviceMemory(ulong handle)
+    {
+      return new VkDeviceMemory(handle);
+    }
+
+    public static bool operator ==(VkDeviceMemory left, VkDeviceMemory right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkDeviceMemory left, VkDeviceMemory right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkDeviceMemory left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkDeviceMemory left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkDeviceMemory h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkDeviceMemory h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkDisplayKHR : IEquatable<VkDisplayKHR>
+    {
+    public readonly ulong Handle;
+
+    public VkDisplayKHR(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkDisplayKHR Null => new VkDisplayKHR(0UL);
+
+    public static implicit operator VkDisplayKHR(ulong handle)
+    {
+      return new VkDisplayKHR(handle);
+    }
+
+    public static bool operator ==(VkDisplayKHR left, VkDisplayKHR right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkDisplayKHR left, VkDisplayKHR right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkDisplayKHR left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkDisplayKHR left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkDisplayKHR h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkDisplayKHR h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkDisplayModeKHR : IEquatable<VkDisplayModeKHR>
+    {
+    public readonly ulong Handle;
+
+    public VkDisplayModeKHR(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkDisplayModeKHR Null => new VkDisplayModeKHR(0UL);
+
+    public static implicit operator VkDisplayModeKHR(ulong handle)
+    {
+      return new VkDisplayModeKHR(handle);
+    }
+
+    public static bool operator ==(VkDisplayModeKHR left, VkDisplayModeKHR right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkDisplayModeKHR left, VkDisplayModeKHR right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkDisplayModeKHR left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkDisplayModeKHR left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkDisplayModeKHR h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkDisplayModeKHR h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkEvent : IEquatable<VkEvent>
+    {
+    public readonly ulong Handle;
+
+    public VkEvent(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkEvent Null => new VkEvent(0UL);
+
+    public static implicit operator VkEvent(ulong handle)
+    {
+      return new VkEvent(handle);
+    }
+
+    public static bool operator ==(VkEvent left, VkEvent right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkEvent left, VkEvent right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkEvent left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkEvent left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkEvent h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkEvent h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkFence : IEquatable<VkFence>
+    {
+    public readonly ulong Handle;
+
+    public VkFence(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkFence Null => new VkFence(0UL);
+
+    public static implicit operator VkFence(ulong handle)
+    {
+      return new VkFence(handle);
+    }
+
+    public static bool operator ==(VkFence left, VkFence right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkFence left, VkFence right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkFence left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkFence left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkFence h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkFence h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkFramebuffer : IEquatable<VkFramebuffer>
+    {
+    public readonly ulong Handle;
+
+    public VkFramebuffer(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkFramebuffer Null => new VkFramebuffer(0UL);
+
+    public static implicit operator VkFramebuffer(ulong handle)
+    {
+      return new VkFramebuffer(handle);
+    }
+
+    public static bool operator ==(VkFramebuffer left, VkFramebuffer right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkFramebuffer left, VkFramebuffer right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkFramebuffer left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkFramebuffer left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkFramebuffer h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkFramebuffer h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkImage : IEquatable<VkImage>
+    {
+    public readonly ulong Handle;
+
+    public VkImage(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkImage Null => new VkImage(0UL);
+
+    public static implicit operator VkImage(ulong handle)
+    {
+      return new VkImage(handle);
+    }
+
+    public static bool operator ==(VkImage left, VkImage right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkImage left, VkImage right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkImage left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkImage left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkImage h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkImage h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkImageView : IEquatable<VkImageView>
+    {
+    public readonly ulong Handle;
+
+    public VkImageView(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkImageView Null => new VkImageView(0UL);
+
+    public static implicit operator VkImageView(ulong handle)
+    {
+      return new VkImageView(handle);
+    }
+
+    public static bool operator ==(VkImageView left, VkImageView right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkImageView left, VkImageView right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkImageView left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkImageView left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkImageView h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkImageView h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkIndirectCommandsLayoutEXT : IEquatable<VkIndirectCommandsLayoutEXT>
+    {
+    public readonly ulong Handle;
+
+    public VkIndirectCommandsLayoutEXT(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkIndirectCommandsLayoutEXT Null => new VkIndirectCommandsLayoutEXT(0UL);
+
+    public static implicit operator VkIndirectCommandsLayoutEXT(ulong handle)
+    {
+      return new VkIndirectCommandsLayoutEXT(handle);
+    }
+
+    public static bool operator ==(VkIndirectCommandsLayoutEXT left, VkIndirectCommandsLayoutEXT right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkIndirectCommandsLayoutEXT left, VkIndirectCommandsLayoutEXT right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkIndirectCommandsLayoutEXT left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkIndirectCommandsLayoutEXT left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkIndirectCommandsLayoutEXT h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkIndirectCommandsLayoutEXT h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT. Natively a pointer, which is eight
+    /// bytes on 64-bit, like the rest.
+    /// </summary>
+    public struct VkPhysicalDevice : IEquatable<VkPhysicalDevice>
+    {
+    public readonly ulong Handle;
+
+    public VkPhysicalDevice(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkPhysicalDevice Null => new VkPhysicalDevice(0UL);
+
+    public static implicit operator VkPhysicalDevice(ulong handle)
+    {
+      return new VkPhysicalDevice(handle);
+    }
+
+    public static bool operator ==(VkPhysicalDevice left, VkPhysicalDevice right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkPhysicalDevice left, VkPhysicalDevice right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkPhysicalDevice left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkPhysicalDevice left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkPhysicalDevice h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkPhysicalDevice h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkPipeline : IEquatable<VkPipeline>
+    {
+    public readonly ulong Handle;
+
+    public VkPipeline(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkPipeline Null => new VkPipeline(0UL);
+
+    public static implicit operator VkPipeline(ulong handle)
+    {
+      return new VkPipeline(handle);
+    }
+
+    public static bool operator ==(VkPipeline left, VkPipeline right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkPipeline left, VkPipeline right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkPipeline left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkPipeline left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkPipeline h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkPipeline h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkPipelineLayout : IEquatable<VkPipelineLayout>
+    {
+    public readonly ulong Handle;
+
+    public VkPipelineLayout(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkPipelineLayout Null => new VkPipelineLayout(0UL);
+
+    public static implicit operator VkPipelineLayout(ulong handle)
+    {
+      return new VkPipelineLayout(handle);
+    }
+
+    public static bool operator ==(VkPipelineLayout left, VkPipelineLayout right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkPipelineLayout left, VkPipelineLayout right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkPipelineLayout left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkPipelineLayout left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkPipelineLayout h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkPipelineLayout h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT. Natively a pointer, which is eight
+    /// bytes on 64-bit, like the rest.
+    /// </summary>
+    public struct VkQueue : IEquatable<VkQueue>
+    {
+    public readonly ulong Handle;
+
+    public VkQueue(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkQueue Null => new VkQueue(0UL);
+
+    public static implicit operator VkQueue(ulong handle)
+    {
+      return new VkQueue(handle);
+    }
+
+    public static bool operator ==(VkQueue left, VkQueue right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkQueue left, VkQueue right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkQueue left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkQueue left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkQueue h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkQueue h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkRenderPass : IEquatable<VkRenderPass>
+    {
+    public readonly ulong Handle;
+
+    public VkRenderPass(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkRenderPass Null => new VkRenderPass(0UL);
+
+    public static implicit operator VkRenderPass(ulong handle)
+    {
+      return new VkRenderPass(handle);
+    }
+
+    public static bool operator ==(VkRenderPass left, VkRenderPass right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkRenderPass left, VkRenderPass right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkRenderPass left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkRenderPass left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkRenderPass h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkRenderPass h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkSampler : IEquatable<VkSampler>
+    {
+    public readonly ulong Handle;
+
+    public VkSampler(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkSampler Null => new VkSampler(0UL);
+
+    public static implicit operator VkSampler(ulong handle)
+    {
+      return new VkSampler(handle);
+    }
+
+    public static bool operator ==(VkSampler left, VkSampler right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkSampler left, VkSampler right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkSampler left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkSampler left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkSampler h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkSampler h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkSemaphore : IEquatable<VkSemaphore>
+    {
+    public readonly ulong Handle;
+
+    public VkSemaphore(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkSemaphore Null => new VkSemaphore(0UL);
+
+    public static implicit operator VkSemaphore(ulong handle)
+    {
+      return new VkSemaphore(handle);
+    }
+
+    public static bool operator ==(VkSemaphore left, VkSemaphore right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkSemaphore left, VkSemaphore right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkSemaphore left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkSemaphore left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkSemaphore h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkSemaphore h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkSemaphoreSciSyncPoolNV : IEquatable<VkSemaphoreSciSyncPoolNV>
+    {
+    public readonly ulong Handle;
+
+    public VkSemaphoreSciSyncPoolNV(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkSemaphoreSciSyncPoolNV Null => new VkSemaphoreSciSyncPoolNV(0UL);
+
+    public static implicit operator VkSemaphoreSciSyncPoolNV(ulong handle)
+    {
+      return new VkSemaphoreSciSyncPoolNV(handle);
+    }
+
+    public static bool operator ==(VkSemaphoreSciSyncPoolNV left, VkSemaphoreSciSyncPoolNV right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkSemaphoreSciSyncPoolNV left, VkSemaphoreSciSyncPoolNV right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkSemaphoreSciSyncPoolNV left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkSemaphoreSciSyncPoolNV left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkSemaphoreSciSyncPoolNV h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkSemaphoreSciSyncPoolNV h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkShaderModule : IEquatable<VkShaderModule>
+    {
+    public readonly ulong Handle;
+
+    public VkShaderModule(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkShaderModule Null => new VkShaderModule(0UL);
+
+    public static implicit operator VkShaderModule(ulong handle)
+    {
+      return new VkShaderModule(handle);
+    }
+
+    public static bool operator ==(VkShaderModule left, VkShaderModule right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkShaderModule left, VkShaderModule right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkShaderModule left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkShaderModule left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkShaderModule h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkShaderModule h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkSwapchainKHR : IEquatable<VkSwapchainKHR>
+    {
+    public readonly ulong Handle;
+
+    public VkSwapchainKHR(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkSwapchainKHR Null => new VkSwapchainKHR(0UL);
+
+    public static implicit operator VkSwapchainKHR(ulong handle)
+    {
+      return new VkSwapchainKHR(handle);
+    }
+
+    public static bool operator ==(VkSwapchainKHR left, VkSwapchainKHR right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkSwapchainKHR left, VkSwapchainKHR right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkSwapchainKHR left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkSwapchainKHR left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkSwapchainKHR h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkSwapchainKHR h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkValidationCacheEXT : IEquatable<VkValidationCacheEXT>
+    {
+    public readonly ulong Handle;
+
+    public VkValidationCacheEXT(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkValidationCacheEXT Null => new VkValidationCacheEXT(0UL);
+
+    public static implicit operator VkValidationCacheEXT(ulong handle)
+    {
+      return new VkValidationCacheEXT(handle);
+    }
+
+    public static bool operator ==(VkValidationCacheEXT left, VkValidationCacheEXT right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkValidationCacheEXT left, VkValidationCacheEXT right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkValidationCacheEXT left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkValidationCacheEXT left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkValidationCacheEXT h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkValidationCacheEXT h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkVideoSessionKHR : IEquatable<VkVideoSessionKHR>
+    {
+    public readonly ulong Handle;
+
+    public VkVideoSessionKHR(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkVideoSessionKHR Null => new VkVideoSessionKHR(0UL);
+
+    public static implicit operator VkVideoSessionKHR(ulong handle)
+    {
+      return new VkVideoSessionKHR(handle);
+    }
+
+    public static bool operator ==(VkVideoSessionKHR left, VkVideoSessionKHR right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkVideoSessionKHR left, VkVideoSessionKHR right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkVideoSessionKHR left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkVideoSessionKHR left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkVideoSessionKHR h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkVideoSessionKHR h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
+
+    /// <summary>
+    /// Same members and rules as VkIndirectExecutionSetEXT.
+    /// </summary>
+    public struct VkVideoSessionParametersKHR : IEquatable<VkVideoSessionParametersKHR>
+    {
+    public readonly ulong Handle;
+
+    public VkVideoSessionParametersKHR(ulong existingHandle)
+    {
+      this.Handle = existingHandle;
+    }
+
+    public static VkVideoSessionParametersKHR Null => new VkVideoSessionParametersKHR(0UL);
+
+    public static implicit operator VkVideoSessionParametersKHR(ulong handle)
+    {
+      return new VkVideoSessionParametersKHR(handle);
+    }
+
+    public static bool operator ==(VkVideoSessionParametersKHR left, VkVideoSessionParametersKHR right)
+    {
+      return (long) left.Handle == (long) right.Handle;
+    }
+
+    public static bool operator !=(VkVideoSessionParametersKHR left, VkVideoSessionParametersKHR right)
+    {
+      return (long) left.Handle != (long) right.Handle;
+    }
+
+    public static bool operator ==(VkVideoSessionParametersKHR left, ulong right)
+    {
+      return (long) left.Handle == (long) right;
+    }
+
+    public static bool operator !=(VkVideoSessionParametersKHR left, ulong right)
+    {
+      return (long) left.Handle != (long) right;
+    }
+
+    public bool Equals(VkVideoSessionParametersKHR h)
+    {
+      return (long) this.Handle == (long) h.Handle;
+    }
+
+    public override bool Equals(object o)
+    {
+      if (!(o is VkVideoSessionParametersKHR h))
+        return false;
+      return this.Equals(h);
+    }
+
+    public override int GetHashCode()
+    {
+      return this.Handle.GetHashCode();
+    }
+    }
 }

@@ -1,0 +1,11 @@
+namespace LightVK;
+
+/// <summary>
+/// Values are fixed by the native enum.
+/// </summary>
+public enum VkPhysicalDeviceDataGraphProcessingEngineTypeARM
+{
+    VK_PHYSICAL_DEVICE_DATA_GRAPH_PROCESSING_ENGINE_TYPE_DEFAULT_ARM = 0,
+    VK_PHYSICAL_DEVICE_DATA_GRAPH_PROCESSING_ENGINE_TYPE_NEURAL_QCOM = 1000629000,
+    VK_PHYSICAL_DEVICE_DATA_GRAPH_PROCESSING_ENGINE_TYPE_COMPUTE_QCOM = 1000629001,
+}

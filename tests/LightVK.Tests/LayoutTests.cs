@@ -1,0 +1,39 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using LightVK;
+using Xunit;
+
+namespace LightVK.Tests;
+
+/// <summary>
+/// Sizes and offsets that a C compiler gives the native structs on 64-bit Linux.
+/// </summary>
+public class LayoutTests
+{
+    private static int Offset<T>(string field) => (int)Marshal.OffsetOf<T>(field);
+
+    [Fact]
+    public void StructsHaveTheNativeSizesAndOffsets()
+    {
+        Assert.Equal(840, Unsafe.SizeOf<VkPhysicalDeviceProperties2>());
+        Assert.Equal(16, Offset<VkPhysicalDeviceProperties2>("properties"));
+        Assert.Equal(296, Offset<VkPhysicalDeviceProperties>("limits"));
+        Assert.Equal(800, Offset<VkPhysicalDeviceProperties>("sparseProperties"));
+        Assert.Equal(220, Unsafe.SizeOf<VkPhysicalDeviceFeatures>());
+        Assert.Equal(88, Unsafe.SizeOf<VkImageCreateInfo>());
+        Assert.Equal(72, Offset<VkImageCreateInfo>("pQueueFamilyIndices"));
+        Assert.Equal(64, Unsafe.SizeOf<VkWriteDescriptorSet>());
+        Assert.Equal(56, Offset<VkWriteDescriptorSet>("pTexelBufferView"));
+        Assert.Equal(64, Unsafe.SizeOf<VkTensorMemoryBarrierARM>());
+        Assert.Equal(56, Offset<VkTensorMemoryBarrierARM>("tensor"));
+        Assert.Equal(52, Unsafe.SizeOf<VkSurfaceCapabilitiesKHR>());
+        Assert.Equal(64, Unsafe.SizeOf<VkAccelerationStructureInstanceKHR>());
+        Assert.Equal(56, Offset<VkAccelerationStructureInstanceKHR>("accelerationStructureReference"));
+
+        Assert.Equal(8, Unsafe.SizeOf<VkDeviceOrHostAddressKHR>());
+        Assert.Equal(0, Offset<VkDeviceOrHostAddressKHR>("deviceAddress"));
+        Assert.Equal(0, Offset<VkDeviceOrHostAddressKHR>("hostAddress"));
+        Assert.Equal(260, Unsafe.SizeOf<VkExtensionProperties>());
+        Assert.Equal(256, Offset<VkExtensionProperties>("specVersion"));
+    }
+}
