@@ -266,7 +266,7 @@ public enum VkBufferUsageFlags
         VK_BUFFER_USAGE_TILE_MEMORY_BIT_QCOM = 134217728,
 }
 [System.Flags]
-public enum VkBufferUsageFlags2
+public enum VkBufferUsageFlags2 : ulong
 {
         /// <summary>
         /// Zero means no usage. The values form a bitmask combined with OR.
@@ -292,17 +292,13 @@ public enum VkBufferUsageFlags2
         VK_BUFFER_USAGE_2_INDIRECT_BUFFER_BIT = 256,
         /// <summary>Specifies that the buffer can be used to retrieve a buffer device address via vkGetBufferDeviceAddress and use that address to access the buffers memory from a shader.</summary>
         VK_BUFFER_USAGE_2_SHADER_DEVICE_ADDRESS_BIT = 131072,
-        VK_BUFFER_USAGE_2_COMPRESSED_DATA_DGF1_BIT_AMDX = 2,
+        VK_BUFFER_USAGE_2_COMPRESSED_DATA_DGF1_BIT_AMDX = 0x200000000,
         VK_BUFFER_USAGE_2_DATA_GRAPH_FOREIGN_DESCRIPTOR_BIT_ARM = 536870912,
         /// <summary>
         /// Bit 27, the same value as the matching entry in VkBufferUsageFlags.
         /// </summary>
         VK_BUFFER_USAGE_2_TILE_MEMORY_BIT_QCOM = 134217728,
-        /// <summary>
-        /// Bit 31 is written as int.MinValue because the enum's underlying type is a signed 32-bit
-        /// int. It still ORs with the other bits as the single top bit.
-        /// </summary>
-        VK_BUFFER_USAGE_2_PREPROCESS_BUFFER_BIT_EXT = -2147483648,
+        VK_BUFFER_USAGE_2_PREPROCESS_BUFFER_BIT_EXT = 0x80000000,
 }
 /// <summary>Structure specifying extended buffer usage.</summary>
 public struct VkBufferUsageFlags2CreateInfo
@@ -573,43 +569,39 @@ public struct VkClusterAccelerationStructureBuildTriangleClusterInfoNV
         [System.Runtime.InteropServices.FieldOffset(10)]
         public uint positionTruncateBitCount;
         /// <summary>is a VkClusterAccelerationStructureIndexFormatFlagBitsNV value specifying the type of index used for indices.</summary>
-        [System.Runtime.InteropServices.FieldOffset(10)]
+        [System.Runtime.InteropServices.FieldOffset(11)]
         public uint indexType;
         /// <summary>represents a VkClusterAccelerationStructureIndexFormatFlagBitsNV value specifying the type of index used for opacity micromap indices.</summary>
-        [System.Runtime.InteropServices.FieldOffset(10)]
+        [System.Runtime.InteropServices.FieldOffset(11)]
         public uint opacityMicromapIndexType;
-        /// <summary>
-        /// This member shares offset 10 with the index-type fields above. Explicit offsets mean any
-        /// write to one of them is visible through the others.
-        /// </summary>
-        [System.Runtime.InteropServices.FieldOffset(10)]
+        [System.Runtime.InteropServices.FieldOffset(12)]
         public VkClusterAccelerationStructureGeometryIndexAndGeometryFlagsNV baseGeometryIndexAndGeometryFlags;
         /// <summary>the byte stride between elements in the indices array.</summary>
-        [System.Runtime.InteropServices.FieldOffset(13)]
+        [System.Runtime.InteropServices.FieldOffset(16)]
         public ushort indexBufferStride;
         /// <summary>the byte stride between elements in the vertices array.</summary>
-        [System.Runtime.InteropServices.FieldOffset(15)]
+        [System.Runtime.InteropServices.FieldOffset(18)]
         public ushort vertexBufferStride;
         /// <summary>the byte stride between elements in the geometryIndexAndFlagsBuffer array.</summary>
-        [System.Runtime.InteropServices.FieldOffset(17)]
+        [System.Runtime.InteropServices.FieldOffset(20)]
         public ushort geometryIndexAndFlagsBufferStride;
         /// <summary>the byte stride between elements in the opacityMicromapIndexBuffer array.</summary>
-        [System.Runtime.InteropServices.FieldOffset(19)]
+        [System.Runtime.InteropServices.FieldOffset(22)]
         public ushort opacityMicromapIndexBufferStride;
         /// <summary>the address of a buffer containing the cluster's indices.</summary>
-        [System.Runtime.InteropServices.FieldOffset(21)]
+        [System.Runtime.InteropServices.FieldOffset(24)]
         public ulong indexBuffer;
         /// <summary>the address of a buffer containing the cluster's vertex positions.</summary>
-        [System.Runtime.InteropServices.FieldOffset(25)]
+        [System.Runtime.InteropServices.FieldOffset(32)]
         public ulong vertexBuffer;
         /// <summary>the address of a buffer containing geometry indices and flags for triangles in the cluster, or zero to indicate that a default value of 0 will be used for all flags and the baseGeometryIndexAndGeometryFlags field will be used as the geometry index for all triangles.</summary>
-        [System.Runtime.InteropServices.FieldOffset(29)]
+        [System.Runtime.InteropServices.FieldOffset(40)]
         public ulong geometryIndexAndFlagsBuffer;
         /// <summary>the address of the opacity micromap array used by this cluster, or 0 to indicate that the cluster does not use opacity micromaps.</summary>
-        [System.Runtime.InteropServices.FieldOffset(33)]
+        [System.Runtime.InteropServices.FieldOffset(48)]
         public ulong opacityMicromapArray;
         /// <summary>the address of a buffer containing opacity micromap indices for each triangle in the cluster, if and only if the cluster uses opacity micromaps.</summary>
-        [System.Runtime.InteropServices.FieldOffset(37)]
+        [System.Runtime.InteropServices.FieldOffset(56)]
         public ulong opacityMicromapIndexBuffer;
 }
 /// <summary>Structure specifying parameters for building a cluster from triangles with template info.</summary>
@@ -632,46 +624,42 @@ public struct VkClusterAccelerationStructureBuildTriangleClusterTemplateInfoNV
         [System.Runtime.InteropServices.FieldOffset(10)]
         public uint positionTruncateBitCount;
         /// <summary>is a VkClusterAccelerationStructureIndexFormatFlagBitsNV value specifying the type of index used for indices.</summary>
-        [System.Runtime.InteropServices.FieldOffset(10)]
+        [System.Runtime.InteropServices.FieldOffset(11)]
         public uint indexType;
         /// <summary>represents a VkClusterAccelerationStructureIndexFormatFlagBitsNV value specifying the type of index used for opacity micromap indices.</summary>
-        [System.Runtime.InteropServices.FieldOffset(10)]
+        [System.Runtime.InteropServices.FieldOffset(11)]
         public uint opacityMicromapIndexType;
-        /// <summary>
-        /// This member shares offset 10 with the index-type fields above, so writes to any of them
-        /// overlap.
-        /// </summary>
-        [System.Runtime.InteropServices.FieldOffset(10)]
+        [System.Runtime.InteropServices.FieldOffset(12)]
         public VkClusterAccelerationStructureGeometryIndexAndGeometryFlagsNV baseGeometryIndexAndGeometryFlags;
         /// <summary>the byte stride between elements in the indices array.</summary>
-        [System.Runtime.InteropServices.FieldOffset(13)]
+        [System.Runtime.InteropServices.FieldOffset(16)]
         public ushort indexBufferStride;
         /// <summary>the byte stride between elements in the vertices array.</summary>
-        [System.Runtime.InteropServices.FieldOffset(15)]
+        [System.Runtime.InteropServices.FieldOffset(18)]
         public ushort vertexBufferStride;
         /// <summary>the byte stride between elements in the geometryIndexAndFlagsBuffer array.</summary>
-        [System.Runtime.InteropServices.FieldOffset(17)]
+        [System.Runtime.InteropServices.FieldOffset(20)]
         public ushort geometryIndexAndFlagsBufferStride;
         /// <summary>the byte stride between elements in the opacityMicromapIndexBuffer array.</summary>
-        [System.Runtime.InteropServices.FieldOffset(19)]
+        [System.Runtime.InteropServices.FieldOffset(22)]
         public ushort opacityMicromapIndexBufferStride;
         /// <summary>the address of a buffer containing the cluster's indices.</summary>
-        [System.Runtime.InteropServices.FieldOffset(21)]
+        [System.Runtime.InteropServices.FieldOffset(24)]
         public ulong indexBuffer;
         /// <summary>the address of a buffer containing the cluster's vertex positions.</summary>
-        [System.Runtime.InteropServices.FieldOffset(25)]
+        [System.Runtime.InteropServices.FieldOffset(32)]
         public ulong vertexBuffer;
         /// <summary>the address of a buffer containing geometry indices and flags for triangles in the cluster, or zero to indicate that a default value of 0 will be used for all flags and the baseGeometryIndexAndGeometryFlags field will be used as the geometry index for all triangles.</summary>
-        [System.Runtime.InteropServices.FieldOffset(29)]
+        [System.Runtime.InteropServices.FieldOffset(40)]
         public ulong geometryIndexAndFlagsBuffer;
         /// <summary>the address of the opacity micromap array used by this cluster, or 0 to indicate that the cluster does not use opacity micromaps.</summary>
-        [System.Runtime.InteropServices.FieldOffset(33)]
+        [System.Runtime.InteropServices.FieldOffset(48)]
         public ulong opacityMicromapArray;
         /// <summary>the address of a buffer containing opacity micromap indices for each triangle in the cluster, if and only if the cluster uses opacity micromaps.</summary>
-        [System.Runtime.InteropServices.FieldOffset(37)]
+        [System.Runtime.InteropServices.FieldOffset(56)]
         public ulong opacityMicromapIndexBuffer;
         /// <summary>the address of a buffer containing a bounding box limit for template instantiation.</summary>
-        [System.Runtime.InteropServices.FieldOffset(41)]
+        [System.Runtime.InteropServices.FieldOffset(64)]
         public ulong instantiationBoundingBoxLimit;
 }
 /// <summary>Bitmask specifying allowed options on a cluster triangle.</summary>
@@ -724,10 +712,10 @@ public struct VkClusterAccelerationStructureGeometryIndexAndGeometryFlagsNV
         /// reserved and geometryFlags occupy the same offset, so setting one changes the other.
         /// </summary>
         [System.Runtime.InteropServices.FieldOffset(3)]
-        public uint reserved;
+        public byte reserved;
         /// <summary>a bitmask of VkClusterAccelerationStructureGeometryFlagBitsNV values specifying options for the geometry.</summary>
         [System.Runtime.InteropServices.FieldOffset(3)]
-        public uint geometryFlags;
+        public byte geometryFlags;
 }
 /// <summary>Structure specifying parameters returned by the implementation for determining template indices.</summary>
 public struct VkClusterAccelerationStructureGetTemplateIndicesInfoNV

@@ -139,11 +139,7 @@ namespace LightVK
         VK_GEOMETRY_INSTANCE_TRIANGLE_FLIP_FACING_BIT_KHR = 2,
         VK_GEOMETRY_INSTANCE_FORCE_OPAQUE_BIT_KHR = 4,
         VK_GEOMETRY_INSTANCE_FORCE_NO_OPAQUE_BIT_KHR = 8,
-        /// <summary>
-        /// This member is zero, so it is not a real bit. HasFlag with it is always true, and OR-ing
-        /// it changes nothing. Counter-clockwise front facing is what you get when bit 1 is clear.
-        /// </summary>
-        VK_GEOMETRY_INSTANCE_TRIANGLE_FRONT_COUNTERCLOCKWISE_BIT_KHR = 0,
+        VK_GEOMETRY_INSTANCE_TRIANGLE_FRONT_COUNTERCLOCKWISE_BIT_KHR = 2,
         VK_GEOMETRY_INSTANCE_FORCE_OPACITY_MICROMAP_2_STATE_BIT_EXT = 16,
         VK_GEOMETRY_INSTANCE_DISABLE_OPACITY_MICROMAPS_BIT_EXT = 32,
     }
@@ -227,11 +223,7 @@ namespace LightVK
     public enum VkHostImageCopyFlags
     {
         VK_HOST_IMAGE_COPY_MEMCPY_BIT = 1,
-        /// <summary>
-        /// This member is zero. HasFlag(VK_HOST_IMAGE_COPY_MEMCPY) is always true, so test for
-        /// VK_HOST_IMAGE_COPY_MEMCPY_BIT instead.
-        /// </summary>
-        VK_HOST_IMAGE_COPY_MEMCPY = 0,
+        VK_HOST_IMAGE_COPY_MEMCPY = 1,
     }
     public struct VkHostImageLayoutTransitionInfo
     {
@@ -477,10 +469,7 @@ namespace LightVK
         public VkStructureType sType;
         public unsafe void* pNext;
         public uint flags;
-        /// <summary>
-        /// nint keeps the handle at pointer width on every platform.
-        /// </summary>
-        public nint imagePipeHandle;
+        public uint imagePipeHandle;
     }
     public struct VkImagePlaneMemoryRequirementsInfo
     {

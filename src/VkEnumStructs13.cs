@@ -323,12 +323,8 @@ public struct VkSurfaceCapabilitiesPresentWait2KHR
 [Flags]
 public enum VkSurfaceCounterFlagsEXT
 {
-    /// <summary>
-    /// The enum also declares a zero-valued member. Because of that, a zero mask formats under that
-    /// member's name rather than as an empty set.
-    /// </summary>
     VK_SURFACE_COUNTER_VBLANK_BIT_EXT = 0x00000001,
-    VK_SURFACE_COUNTER_VBLANK_EXT = 0
+    VK_SURFACE_COUNTER_VBLANK_EXT = 0x00000001
 }
 public struct VkSurfaceCreateInfoOHOS
 {

@@ -309,7 +309,7 @@ public struct VkVideoDecodeAV1ProfileInfoKHR
 {
     public VkStructureType sType;
     public unsafe void* pNext;
-    public nint stdProfile;
+    public int stdProfile;
     public VkBool32 filmGrainSupport;
 }
 
@@ -340,7 +340,7 @@ public struct VkVideoDecodeH264CapabilitiesKHR
 {
     public VkStructureType sType;
     public unsafe void* pNext;
-    public nint maxLevelIdc;
+    public int maxLevelIdc;
     public VkOffset2D fieldOffsetGranularity;
 }
 
@@ -387,7 +387,7 @@ public struct VkVideoDecodeH264ProfileInfoKHR
 {
     public VkStructureType sType;
     public unsafe void* pNext;
-    public nint stdProfileIdc;
+    public int stdProfileIdc;
     public VkVideoDecodeH264PictureLayoutFlagsKHR pictureLayout;
 }
 
@@ -745,7 +745,7 @@ public struct VkVideoEncodeAV1SessionCreateInfoKHR
     /// When false, maxLevel is ignored and the driver applies no caller-chosen level cap.
     /// </summary>
     public VkBool32 useMaxLevel;
-    public nint maxLevel;
+    public int maxLevel;
 }
 
 
@@ -919,7 +919,7 @@ public struct VkVideoEncodeH264SessionCreateInfoKHR
     /// When false, maxLevelIdc is ignored.
     /// </summary>
     public VkBool32 useMaxLevelIdc;
-    public nint maxLevelIdc;
+    public int maxLevelIdc;
 }
 
 

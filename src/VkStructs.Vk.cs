@@ -298,7 +298,7 @@ public struct VkImportMemoryZirconHandleInfoFUCHSIA
     public VkStructureType sType;
     public unsafe void* pNext;
     public VkExternalMemoryHandleTypeFlags handleType;
-    public nint handle;
+    public uint handle;
 }
 
 public struct VkImportMetalBufferInfoEXT

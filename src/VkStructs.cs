@@ -588,18 +588,10 @@ public struct VkSpecializationMapEntry {
 
 [System.Flags]
 public enum VkStencilFaceFlags : int {
-	/// <summary>
-	/// No None member exists, so default(VkStencilFaceFlags) prints as VK_STENCIL_FRONT_AND_BACK,
-	/// which also has the value 0.
-	/// </summary>
 	VK_STENCIL_FACE_FRONT_BIT = 0x00000001,
 	VK_STENCIL_FACE_BACK_BIT = 0x00000002,
 	VK_STENCIL_FACE_FRONT_AND_BACK = 0x00000003,
-	/// <summary>
-	/// This member is 0, not the combination of front and back; code that means both faces should
-	/// pass VK_STENCIL_FACE_FRONT_AND_BACK (3), since a mask of 0 selects no face.
-	/// </summary>
-	VK_STENCIL_FRONT_AND_BACK = 0x00000000,
+	VK_STENCIL_FRONT_AND_BACK = 0x00000003,
 }
 
 public struct VkStreamDescriptorSurfaceCreateInfoGGP {

@@ -29,6 +29,16 @@ public class LayoutTests
         Assert.Equal(52, Unsafe.SizeOf<VkSurfaceCapabilitiesKHR>());
         Assert.Equal(64, Unsafe.SizeOf<VkAccelerationStructureInstanceKHR>());
         Assert.Equal(56, Offset<VkAccelerationStructureInstanceKHR>("accelerationStructureReference"));
+        Assert.Equal(64, Unsafe.SizeOf<VkClusterAccelerationStructureBuildTriangleClusterInfoNV>());
+        Assert.Equal(24, Offset<VkClusterAccelerationStructureBuildTriangleClusterInfoNV>("indexBuffer"));
+        Assert.Equal(56, Offset<VkClusterAccelerationStructureBuildTriangleClusterInfoNV>("opacityMicromapIndexBuffer"));
+        Assert.Equal(72, Unsafe.SizeOf<VkClusterAccelerationStructureBuildTriangleClusterTemplateInfoNV>());
+        Assert.Equal(64, Offset<VkClusterAccelerationStructureBuildTriangleClusterTemplateInfoNV>("instantiationBoundingBoxLimit"));
+        Assert.Equal(4, Unsafe.SizeOf<VkClusterAccelerationStructureGeometryIndexAndGeometryFlagsNV>());
+        Assert.Equal(24, Unsafe.SizeOf<VkVideoDecodeH264ProfileInfoKHR>());
+        Assert.Equal(20, Offset<VkVideoDecodeH264ProfileInfoKHR>("pictureLayout"));
+        Assert.Equal(24, Unsafe.SizeOf<VkImportMemoryZirconHandleInfoFUCHSIA>());
+        Assert.Equal(20, Offset<VkImportMemoryZirconHandleInfoFUCHSIA>("handle"));
 
         Assert.Equal(8, Unsafe.SizeOf<VkDeviceOrHostAddressKHR>());
         Assert.Equal(0, Offset<VkDeviceOrHostAddressKHR>("deviceAddress"));
