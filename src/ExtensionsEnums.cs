@@ -564,16 +564,16 @@ public struct VkClusterAccelerationStructureBuildTriangleClusterInfoNV
         public uint triangleCount;
         /// <summary>the number of vertices referenced by the cluster.</summary>
         [System.Runtime.InteropServices.FieldOffset(9)]
-        public uint vertexCount;
+        public ushort vertexCount;
         /// <summary>the number of the lowest bits in each vertex position to treat as zero.</summary>
         [System.Runtime.InteropServices.FieldOffset(10)]
-        public uint positionTruncateBitCount;
+        public byte positionTruncateBitCount;
         /// <summary>is a VkClusterAccelerationStructureIndexFormatFlagBitsNV value specifying the type of index used for indices.</summary>
         [System.Runtime.InteropServices.FieldOffset(11)]
-        public uint indexType;
+        public byte indexType;
         /// <summary>represents a VkClusterAccelerationStructureIndexFormatFlagBitsNV value specifying the type of index used for opacity micromap indices.</summary>
         [System.Runtime.InteropServices.FieldOffset(11)]
-        public uint opacityMicromapIndexType;
+        public byte opacityMicromapIndexType;
         [System.Runtime.InteropServices.FieldOffset(12)]
         public VkClusterAccelerationStructureGeometryIndexAndGeometryFlagsNV baseGeometryIndexAndGeometryFlags;
         /// <summary>the byte stride between elements in the indices array.</summary>
@@ -619,16 +619,16 @@ public struct VkClusterAccelerationStructureBuildTriangleClusterTemplateInfoNV
         public uint triangleCount;
         /// <summary>the number of vertices referenced by the cluster.</summary>
         [System.Runtime.InteropServices.FieldOffset(9)]
-        public uint vertexCount;
+        public ushort vertexCount;
         /// <summary>the number of the lowest bits in each vertex position to treat as zero.</summary>
         [System.Runtime.InteropServices.FieldOffset(10)]
-        public uint positionTruncateBitCount;
+        public byte positionTruncateBitCount;
         /// <summary>is a VkClusterAccelerationStructureIndexFormatFlagBitsNV value specifying the type of index used for indices.</summary>
         [System.Runtime.InteropServices.FieldOffset(11)]
-        public uint indexType;
+        public byte indexType;
         /// <summary>represents a VkClusterAccelerationStructureIndexFormatFlagBitsNV value specifying the type of index used for opacity micromap indices.</summary>
         [System.Runtime.InteropServices.FieldOffset(11)]
-        public uint opacityMicromapIndexType;
+        public byte opacityMicromapIndexType;
         [System.Runtime.InteropServices.FieldOffset(12)]
         public VkClusterAccelerationStructureGeometryIndexAndGeometryFlagsNV baseGeometryIndexAndGeometryFlags;
         /// <summary>the byte stride between elements in the indices array.</summary>

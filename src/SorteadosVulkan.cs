@@ -41,7 +41,7 @@ namespace LightVK
 	{
 		[FieldOffset( 0)] public uint clusterIdOffset;
 		[FieldOffset( 4)] public uint geometryIndexOffset;
-		[FieldOffset( 7)] public uint reserved;
+		[FieldOffset( 7)] public byte reserved;
 		/// <summary>
 		/// An 8-byte device address at offset 8 stays 8-byte aligned, as the native layout expects
 		/// for 64-bit fields.

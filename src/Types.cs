@@ -130,7 +130,7 @@ namespace LightVK
         VK_GEOMETRY_NO_DUPLICATE_ANY_HIT_INVOCATION_BIT_KHR = 2,
     }
     [Flags]
-    public enum VkGeometryInstanceFlagsKHR
+    public enum VkGeometryInstanceFlagsKHR : byte
     {
         /// <summary>
         /// This enum has no None member. A zero value still means that no instance flags are set.

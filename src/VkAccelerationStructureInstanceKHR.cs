@@ -13,7 +13,7 @@ public struct VkAccelerationStructureInstanceKHR
     [System.Runtime.InteropServices.FieldOffset(48)]
     public uint instanceCustomIndex;
     [System.Runtime.InteropServices.FieldOffset(51)]
-    public uint mask;
+    public byte mask;
     [System.Runtime.InteropServices.FieldOffset(52)]
     public uint instanceShaderBindingTableRecordOffset;
     [System.Runtime.InteropServices.FieldOffset(55)]

@@ -108,7 +108,7 @@ public struct VkAccelerationStructureMatrixMotionInstanceNV {
     [System.Runtime.InteropServices.FieldOffset(96)]
     public uint instanceCustomIndex;
     [System.Runtime.InteropServices.FieldOffset(99)]
-    public uint mask;
+    public byte mask;
     [System.Runtime.InteropServices.FieldOffset(100)]
     public uint instanceShaderBindingTableRecordOffset;
     [System.Runtime.InteropServices.FieldOffset(103)]
@@ -179,7 +179,7 @@ public struct VkAccelerationStructureSRTMotionInstanceNV {
     [System.Runtime.InteropServices.FieldOffset(128)]
     public uint instanceCustomIndex;
     [System.Runtime.InteropServices.FieldOffset(131)]
-    public uint mask;
+    public byte mask;
     [System.Runtime.InteropServices.FieldOffset(132)]
     public uint instanceShaderBindingTableRecordOffset;
     [System.Runtime.InteropServices.FieldOffset(135)]

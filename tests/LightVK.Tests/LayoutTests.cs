@@ -37,6 +37,11 @@ public class LayoutTests
         Assert.Equal(4, Unsafe.SizeOf<VkClusterAccelerationStructureGeometryIndexAndGeometryFlagsNV>());
         Assert.Equal(24, Unsafe.SizeOf<VkVideoDecodeH264ProfileInfoKHR>());
         Assert.Equal(20, Offset<VkVideoDecodeH264ProfileInfoKHR>("pictureLayout"));
+        Assert.Equal(20, Offset<VkVideoDecodeAV1ProfileInfoKHR>("filmGrainSupport"));
+        Assert.Equal(20, Offset<VkVideoDecodeH264CapabilitiesKHR>("fieldOffsetGranularity"));
+        Assert.Equal(20, Offset<VkVideoEncodeAV1SessionCreateInfoKHR>("maxLevel"));
+        Assert.Equal(20, Offset<VkVideoEncodeH264SessionCreateInfoKHR>("maxLevelIdc"));
+        Assert.Equal(20, Offset<VkImagePipeSurfaceCreateInfoFUCHSIA>("imagePipeHandle"));
         Assert.Equal(24, Unsafe.SizeOf<VkImportMemoryZirconHandleInfoFUCHSIA>());
         Assert.Equal(20, Offset<VkImportMemoryZirconHandleInfoFUCHSIA>("handle"));
 
@@ -45,5 +50,26 @@ public class LayoutTests
         Assert.Equal(0, Offset<VkDeviceOrHostAddressKHR>("hostAddress"));
         Assert.Equal(260, Unsafe.SizeOf<VkExtensionProperties>());
         Assert.Equal(256, Offset<VkExtensionProperties>("specVersion"));
+    }
+
+    [Fact]
+    public void BitfieldMembersLeaveTheNextMemberIntact()
+    {
+        var instance = new VkAccelerationStructureInstanceKHR { instanceShaderBindingTableRecordOffset = 5, accelerationStructureReference = 0x1122334455667788 };
+        instance.mask = 0xFF;
+        instance.flags = VkGeometryInstanceFlagsKHR.VK_GEOMETRY_INSTANCE_FORCE_OPAQUE_BIT_KHR;
+        Assert.Equal(5u, instance.instanceShaderBindingTableRecordOffset & 0xFFFFFF);
+        Assert.Equal(0x1122334455667788ul, instance.accelerationStructureReference);
+
+        var instantiate = new VkClusterAccelerationStructureInstantiateClusterInfoNV { clusterTemplateAddress = 0x1122334455667788 };
+        instantiate.reserved = 0;
+        Assert.Equal(0x1122334455667788ul, instantiate.clusterTemplateAddress);
+
+        var flags = new VkClusterAccelerationStructureGeometryIndexAndGeometryFlagsNV { geometryIndex = 7 };
+        var cluster = new VkClusterAccelerationStructureBuildTriangleClusterInfoNV { baseGeometryIndexAndGeometryFlags = flags };
+        cluster.vertexCount = 3;
+        cluster.positionTruncateBitCount = 1;
+        cluster.indexType = 1;
+        Assert.Equal(7u, cluster.baseGeometryIndexAndGeometryFlags.geometryIndex);
     }
 }
