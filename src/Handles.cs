@@ -36,17 +36,12 @@ namespace LightVK
 
     public static bool operator ==(VkIndirectExecutionSetEXT left, VkIndirectExecutionSetEXT right)
     {
-      // Casting both sides to long keeps all 64 bits in C#'s default unchecked context, so this is
-      // the same test as comparing the ulong values. For example, a handle of 0xFFFFFFFFFFFFFFFF
-      // becomes -1 on both sides and still matches itself. If the build turns on overflow
-      // checking, any handle above long.MaxValue makes this cast throw OverflowException. The same
-      // holds for every comparison in this file.
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkIndirectExecutionSetEXT left, VkIndirectExecutionSetEXT right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     /// <summary>
@@ -56,17 +51,17 @@ namespace LightVK
     /// </summary>
     public static bool operator ==(VkIndirectExecutionSetEXT left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkIndirectExecutionSetEXT left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkIndirectExecutionSetEXT h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -110,27 +105,27 @@ namespace LightVK
 
     public static bool operator ==(VkDescriptorUpdateTemplate left, VkDescriptorUpdateTemplate right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkDescriptorUpdateTemplate left, VkDescriptorUpdateTemplate right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkDescriptorUpdateTemplate left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkDescriptorUpdateTemplate left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkDescriptorUpdateTemplate h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -168,27 +163,27 @@ namespace LightVK
 
     public static bool operator ==(VkSamplerYcbcrConversion left, VkSamplerYcbcrConversion right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkSamplerYcbcrConversion left, VkSamplerYcbcrConversion right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkSamplerYcbcrConversion left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkSamplerYcbcrConversion left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkSamplerYcbcrConversion h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -227,27 +222,27 @@ namespace LightVK
 
     public static bool operator ==(VkAccelerationStructureKHR left, VkAccelerationStructureKHR right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkAccelerationStructureKHR left, VkAccelerationStructureKHR right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkAccelerationStructureKHR left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkAccelerationStructureKHR left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkAccelerationStructureKHR h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -285,27 +280,27 @@ namespace LightVK
 
     public static bool operator ==(VkAccelerationStructureNV left, VkAccelerationStructureNV right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkAccelerationStructureNV left, VkAccelerationStructureNV right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkAccelerationStructureNV left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkAccelerationStructureNV left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkAccelerationStructureNV h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -343,27 +338,27 @@ namespace LightVK
 
     public static bool operator ==(VkPerformanceConfigurationINTEL left, VkPerformanceConfigurationINTEL right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkPerformanceConfigurationINTEL left, VkPerformanceConfigurationINTEL right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkPerformanceConfigurationINTEL left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkPerformanceConfigurationINTEL left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkPerformanceConfigurationINTEL h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -401,27 +396,27 @@ namespace LightVK
 
     public static bool operator ==(VkBufferCollectionFUCHSIA left, VkBufferCollectionFUCHSIA right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkBufferCollectionFUCHSIA left, VkBufferCollectionFUCHSIA right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkBufferCollectionFUCHSIA left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkBufferCollectionFUCHSIA left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkBufferCollectionFUCHSIA h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -458,27 +453,27 @@ namespace LightVK
 
     public static bool operator ==(VkDeferredOperationKHR left, VkDeferredOperationKHR right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkDeferredOperationKHR left, VkDeferredOperationKHR right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkDeferredOperationKHR left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkDeferredOperationKHR left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkDeferredOperationKHR h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -517,27 +512,27 @@ namespace LightVK
 
     public static bool operator ==(VkPrivateDataSlot left, VkPrivateDataSlot right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkPrivateDataSlot left, VkPrivateDataSlot right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkPrivateDataSlot left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkPrivateDataSlot left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkPrivateDataSlot h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -575,27 +570,27 @@ namespace LightVK
 
     public static bool operator ==(VkPrivateDataSlotEXT left, VkPrivateDataSlotEXT right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkPrivateDataSlotEXT left, VkPrivateDataSlotEXT right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkPrivateDataSlotEXT left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkPrivateDataSlotEXT left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkPrivateDataSlotEXT h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -633,27 +628,27 @@ namespace LightVK
 
     public static bool operator ==(VkCuModuleNVX left, VkCuModuleNVX right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkCuModuleNVX left, VkCuModuleNVX right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkCuModuleNVX left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkCuModuleNVX left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkCuModuleNVX h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -691,27 +686,27 @@ namespace LightVK
 
     public static bool operator ==(VkCuFunctionNVX left, VkCuFunctionNVX right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkCuFunctionNVX left, VkCuFunctionNVX right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkCuFunctionNVX left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkCuFunctionNVX left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkCuFunctionNVX h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -748,27 +743,27 @@ namespace LightVK
 
     public static bool operator ==(VkOpticalFlowSessionNV left, VkOpticalFlowSessionNV right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkOpticalFlowSessionNV left, VkOpticalFlowSessionNV right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkOpticalFlowSessionNV left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkOpticalFlowSessionNV left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkOpticalFlowSessionNV h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -806,27 +801,27 @@ namespace LightVK
 
     public static bool operator ==(VkMicromapEXT left, VkMicromapEXT right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkMicromapEXT left, VkMicromapEXT right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkMicromapEXT left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkMicromapEXT left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkMicromapEXT h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -864,27 +859,27 @@ namespace LightVK
 
     public static bool operator ==(VkShaderEXT left, VkShaderEXT right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkShaderEXT left, VkShaderEXT right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkShaderEXT left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkShaderEXT left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkShaderEXT h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -922,27 +917,27 @@ namespace LightVK
 
     public static bool operator ==(VkTensorARM left, VkTensorARM right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkTensorARM left, VkTensorARM right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkTensorARM left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkTensorARM left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkTensorARM h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -980,27 +975,27 @@ namespace LightVK
 
     public static bool operator ==(VkTensorViewARM left, VkTensorViewARM right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkTensorViewARM left, VkTensorViewARM right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkTensorViewARM left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkTensorViewARM left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkTensorViewARM h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1038,27 +1033,27 @@ namespace LightVK
 
     public static bool operator ==(VkDataGraphPipelineSessionARM left, VkDataGraphPipelineSessionARM right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkDataGraphPipelineSessionARM left, VkDataGraphPipelineSessionARM right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkDataGraphPipelineSessionARM left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkDataGraphPipelineSessionARM left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkDataGraphPipelineSessionARM h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1095,27 +1090,27 @@ namespace LightVK
 
     public static bool operator ==(VkBuffer left, VkBuffer right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkBuffer left, VkBuffer right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkBuffer left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkBuffer left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkBuffer h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1152,27 +1147,27 @@ namespace LightVK
 
     public static bool operator ==(VkBufferView left, VkBufferView right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkBufferView left, VkBufferView right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkBufferView left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkBufferView left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkBufferView h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1210,27 +1205,27 @@ namespace LightVK
 
     public static bool operator ==(VkCommandBuffer left, VkCommandBuffer right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkCommandBuffer left, VkCommandBuffer right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkCommandBuffer left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkCommandBuffer left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkCommandBuffer h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1267,27 +1262,27 @@ namespace LightVK
 
     public static bool operator ==(VkCommandPool left, VkCommandPool right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkCommandPool left, VkCommandPool right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkCommandPool left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkCommandPool left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkCommandPool h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1324,27 +1319,27 @@ namespace LightVK
 
     public static bool operator ==(VkCudaModuleNV left, VkCudaModuleNV right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkCudaModuleNV left, VkCudaModuleNV right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkCudaModuleNV left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkCudaModuleNV left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkCudaModuleNV h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1381,27 +1376,27 @@ namespace LightVK
 
     public static bool operator ==(VkDescriptorPool left, VkDescriptorPool right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkDescriptorPool left, VkDescriptorPool right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkDescriptorPool left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkDescriptorPool left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkDescriptorPool h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1438,27 +1433,27 @@ namespace LightVK
 
     public static bool operator ==(VkDescriptorSet left, VkDescriptorSet right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkDescriptorSet left, VkDescriptorSet right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkDescriptorSet left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkDescriptorSet left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkDescriptorSet h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1495,27 +1490,27 @@ namespace LightVK
 
     public static bool operator ==(VkDescriptorSetLayout left, VkDescriptorSetLayout right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkDescriptorSetLayout left, VkDescriptorSetLayout right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkDescriptorSetLayout left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkDescriptorSetLayout left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkDescriptorSetLayout h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1552,27 +1547,27 @@ namespace LightVK
 
     public static bool operator ==(VkDeviceMemory left, VkDeviceMemory right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkDeviceMemory left, VkDeviceMemory right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkDeviceMemory left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkDeviceMemory left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkDeviceMemory h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1609,27 +1604,27 @@ namespace LightVK
 
     public static bool operator ==(VkDisplayKHR left, VkDisplayKHR right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkDisplayKHR left, VkDisplayKHR right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkDisplayKHR left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkDisplayKHR left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkDisplayKHR h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1666,27 +1661,27 @@ namespace LightVK
 
     public static bool operator ==(VkDisplayModeKHR left, VkDisplayModeKHR right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkDisplayModeKHR left, VkDisplayModeKHR right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkDisplayModeKHR left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkDisplayModeKHR left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkDisplayModeKHR h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1723,27 +1718,27 @@ namespace LightVK
 
     public static bool operator ==(VkEvent left, VkEvent right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkEvent left, VkEvent right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkEvent left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkEvent left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkEvent h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1780,27 +1775,27 @@ namespace LightVK
 
     public static bool operator ==(VkFence left, VkFence right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkFence left, VkFence right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkFence left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkFence left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkFence h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1837,27 +1832,27 @@ namespace LightVK
 
     public static bool operator ==(VkFramebuffer left, VkFramebuffer right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkFramebuffer left, VkFramebuffer right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkFramebuffer left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkFramebuffer left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkFramebuffer h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1894,27 +1889,27 @@ namespace LightVK
 
     public static bool operator ==(VkImage left, VkImage right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkImage left, VkImage right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkImage left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkImage left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkImage h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -1951,27 +1946,27 @@ namespace LightVK
 
     public static bool operator ==(VkImageView left, VkImageView right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkImageView left, VkImageView right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkImageView left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkImageView left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkImageView h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2008,27 +2003,27 @@ namespace LightVK
 
     public static bool operator ==(VkIndirectCommandsLayoutEXT left, VkIndirectCommandsLayoutEXT right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkIndirectCommandsLayoutEXT left, VkIndirectCommandsLayoutEXT right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkIndirectCommandsLayoutEXT left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkIndirectCommandsLayoutEXT left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkIndirectCommandsLayoutEXT h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2066,27 +2061,27 @@ namespace LightVK
 
     public static bool operator ==(VkPhysicalDevice left, VkPhysicalDevice right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkPhysicalDevice left, VkPhysicalDevice right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkPhysicalDevice left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkPhysicalDevice left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkPhysicalDevice h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2123,27 +2118,27 @@ namespace LightVK
 
     public static bool operator ==(VkPipeline left, VkPipeline right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkPipeline left, VkPipeline right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkPipeline left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkPipeline left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkPipeline h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2180,27 +2175,27 @@ namespace LightVK
 
     public static bool operator ==(VkPipelineLayout left, VkPipelineLayout right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkPipelineLayout left, VkPipelineLayout right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkPipelineLayout left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkPipelineLayout left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkPipelineLayout h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2238,27 +2233,27 @@ namespace LightVK
 
     public static bool operator ==(VkQueue left, VkQueue right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkQueue left, VkQueue right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkQueue left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkQueue left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkQueue h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2295,27 +2290,27 @@ namespace LightVK
 
     public static bool operator ==(VkRenderPass left, VkRenderPass right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkRenderPass left, VkRenderPass right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkRenderPass left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkRenderPass left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkRenderPass h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2352,27 +2347,27 @@ namespace LightVK
 
     public static bool operator ==(VkSampler left, VkSampler right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkSampler left, VkSampler right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkSampler left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkSampler left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkSampler h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2409,27 +2404,27 @@ namespace LightVK
 
     public static bool operator ==(VkSemaphore left, VkSemaphore right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkSemaphore left, VkSemaphore right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkSemaphore left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkSemaphore left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkSemaphore h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2466,27 +2461,27 @@ namespace LightVK
 
     public static bool operator ==(VkSemaphoreSciSyncPoolNV left, VkSemaphoreSciSyncPoolNV right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkSemaphoreSciSyncPoolNV left, VkSemaphoreSciSyncPoolNV right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkSemaphoreSciSyncPoolNV left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkSemaphoreSciSyncPoolNV left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkSemaphoreSciSyncPoolNV h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2523,27 +2518,27 @@ namespace LightVK
 
     public static bool operator ==(VkShaderModule left, VkShaderModule right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkShaderModule left, VkShaderModule right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkShaderModule left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkShaderModule left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkShaderModule h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2580,27 +2575,27 @@ namespace LightVK
 
     public static bool operator ==(VkSwapchainKHR left, VkSwapchainKHR right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkSwapchainKHR left, VkSwapchainKHR right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkSwapchainKHR left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkSwapchainKHR left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkSwapchainKHR h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2637,27 +2632,27 @@ namespace LightVK
 
     public static bool operator ==(VkValidationCacheEXT left, VkValidationCacheEXT right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkValidationCacheEXT left, VkValidationCacheEXT right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkValidationCacheEXT left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkValidationCacheEXT left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkValidationCacheEXT h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2694,27 +2689,27 @@ namespace LightVK
 
     public static bool operator ==(VkVideoSessionKHR left, VkVideoSessionKHR right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkVideoSessionKHR left, VkVideoSessionKHR right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkVideoSessionKHR left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkVideoSessionKHR left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkVideoSessionKHR h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
@@ -2751,27 +2746,27 @@ namespace LightVK
 
     public static bool operator ==(VkVideoSessionParametersKHR left, VkVideoSessionParametersKHR right)
     {
-      return (long) left.Handle == (long) right.Handle;
+      return left.Handle == right.Handle;
     }
 
     public static bool operator !=(VkVideoSessionParametersKHR left, VkVideoSessionParametersKHR right)
     {
-      return (long) left.Handle != (long) right.Handle;
+      return left.Handle != right.Handle;
     }
 
     public static bool operator ==(VkVideoSessionParametersKHR left, ulong right)
     {
-      return (long) left.Handle == (long) right;
+      return left.Handle == right;
     }
 
     public static bool operator !=(VkVideoSessionParametersKHR left, ulong right)
     {
-      return (long) left.Handle != (long) right;
+      return left.Handle != right;
     }
 
     public bool Equals(VkVideoSessionParametersKHR h)
     {
-      return (long) this.Handle == (long) h.Handle;
+      return this.Handle == h.Handle;
     }
 
     public override bool Equals(object o)
