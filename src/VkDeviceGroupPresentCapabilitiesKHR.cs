@@ -1,6 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
-
 namespace LightVK;
 
 /// <summary>
@@ -11,18 +8,10 @@ public unsafe struct VkDeviceGroupPresentCapabilitiesKHR
 	public VkStructureType sType;
 	public void* pNext;
 
-	// Fixed-size array equivalent to: [VK_MAX_DEVICE_GROUP_SIZE]uint (32)
-	public cf presentMask;
+	/// <summary>
+	/// 32 uint masks (VK_MAX_DEVICE_GROUP_SIZE) sit inline, 128 bytes.
+	/// </summary>
+	public fixed uint presentMask[32];
 
 	public VkDeviceGroupPresentModeFlagsKHR modes;
-
-	/// <summary>
-	/// Size 32 * 4 reserves 128 bytes, so 32 uint masks sit inline.
-	/// </summary>
-	[StructLayout(LayoutKind.Sequential, Size = 32 * 4)]
-	[UnsafeValueType]
-	public struct cf
-	{
-		public uint FixedElementField;
-	}
 }
