@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace LightVK
 {
-	// Enums/Flags sorteados alfabeticamente
 	[Flags]
 	public enum VkClusterAccelerationStructureIndexFormatFlagsNV : int { None = 0, VK_CLUSTER_ACCELERATION_STRUCTURE_INDEX_FORMAT_8BIT_NV = 1, VK_CLUSTER_ACCELERATION_STRUCTURE_INDEX_FORMAT_16BIT_NV = 2, VK_CLUSTER_ACCELERATION_STRUCTURE_INDEX_FORMAT_32BIT_NV = 4 }
 	/// <summary>
@@ -20,7 +19,7 @@ namespace LightVK
 		/// <summary>
 		/// Head of a chain of extension structs; null when no extension struct is attached.
 		/// </summary>
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public uint maxAccelerationStructureCount;
 		public VkBuildAccelerationStructureFlagsKHR flags;
 		public VkClusterAccelerationStructureOpTypeNV opType;
@@ -61,7 +60,7 @@ namespace LightVK
 	public struct VkClusterAccelerationStructureMoveObjectsInputNV
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkClusterAccelerationStructureTypeNV type;
 		/// <summary>
 		/// VkBool32 is 4 bytes on the native side, unlike a 1-byte C# bool, which is why it is used
@@ -133,7 +132,7 @@ namespace LightVK
 	public struct VkCommandBufferAllocateInfo
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkCommandPool commandPool;
 		public VkCommandBufferLevel level;
 		/// <summary>
@@ -146,7 +145,7 @@ namespace LightVK
 	public struct VkCommandBufferBeginInfo
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkCommandBufferUsageFlags flags;
 		/// <summary>
 		/// Only consulted for secondary command buffers; primary buffers ignore it, so null is
@@ -158,14 +157,14 @@ namespace LightVK
 	public struct VkCommandBufferInheritanceConditionalRenderingInfoEXT
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkBool32 conditionalRenderingEnable;
 	}
 
 	public struct VkCommandBufferInheritanceRenderPassTransformInfoQCOM
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkSurfaceTransformFlagsKHR transform;
 		public VkRect2D renderArea;
 	}
@@ -173,7 +172,7 @@ namespace LightVK
 	public struct VkCommandBufferInheritanceViewportScissorInfoNV
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkBool32 viewportScissor2D;
 		public uint viewportDepthCount;
 		/// <summary>
@@ -188,7 +187,7 @@ namespace LightVK
 	public struct VkCommandBufferSubmitInfo
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkCommandBuffer commandBuffer;
 		/// <summary>
 		/// A zero mask is treated as every active physical device in the device group.
@@ -203,7 +202,7 @@ namespace LightVK
 	public struct VkCommandPoolCreateInfo
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkCommandPoolCreateFlags flags;
 		public uint queueFamilyIndex;
 	}
@@ -211,7 +210,7 @@ namespace LightVK
 	public struct VkCommandPoolMemoryConsumption
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public ulong/*VkDeviceSize*/ commandPoolAllocated;
 		/// <summary>
 		/// Reports the reserved size requested through VkCommandPoolMemoryReservationCreateInfo
@@ -224,7 +223,7 @@ namespace LightVK
 	public struct VkCommandPoolMemoryReservationCreateInfo
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public ulong/*VkDeviceSize*/ commandPoolReservedSize;
 		public uint commandPoolMaxCommandBuffers;
 	}
@@ -245,7 +244,7 @@ namespace LightVK
 	public struct VkComputePipelineIndirectBufferInfoNV
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public ulong/*VkDeviceAddress*/ deviceAddress;
 		public ulong/*VkDeviceSize*/ size;
 		public ulong/*VkDeviceAddress*/ pipelineDeviceAddressCaptureReplay;
@@ -254,7 +253,7 @@ namespace LightVK
 	public struct VkConditionalRenderingBeginInfoEXT
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkBuffer buffer;
 		/// <summary>
 		/// Needs 4-byte alignment, because the predicate is read as a 32-bit value.
@@ -285,7 +284,7 @@ namespace LightVK
 	public struct VkCooperativeVectorPropertiesNV
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkComponentTypeKHR inputType;
 		public VkComponentTypeKHR inputInterpretation;
 		public VkComponentTypeKHR matrixInterpretation;
@@ -297,7 +296,7 @@ namespace LightVK
 	public struct VkCopyAccelerationStructureInfoKHR
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkAccelerationStructureKHR src;
 		public VkAccelerationStructureKHR dst;
 		public VkCopyAccelerationStructureModeKHR mode;
@@ -311,7 +310,7 @@ namespace LightVK
 	public struct VkCopyAccelerationStructureToMemoryInfoKHR
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkAccelerationStructureKHR src;
 		/// <summary>
 		/// A union of device and host address; which member applies depends on whether the copy is
@@ -324,14 +323,14 @@ namespace LightVK
 	public struct VkCopyCommandTransformInfoQCOM
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkSurfaceTransformFlagsKHR transform;
 	}
 
 	public struct VkCopyImageToImageInfo
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkHostImageCopyFlags flags;
 		public VkImage srcImage;
 		public VkImageLayout srcImageLayout;
@@ -348,7 +347,7 @@ namespace LightVK
 	public struct VkCopyImageToMemoryInfo
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkHostImageCopyFlags flags;
 		public VkImage srcImage;
 		public VkImageLayout srcImageLayout;
@@ -372,7 +371,7 @@ namespace LightVK
 	public struct VkCopyMemoryIndirectInfoKHR
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkAddressCopyFlagsKHR srcCopyFlags;
 		public VkAddressCopyFlagsKHR dstCopyFlags;
 		public uint copyCount;
@@ -387,7 +386,7 @@ namespace LightVK
 	public struct VkCopyMemoryToAccelerationStructureInfoKHR
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		/// <summary>
 		/// Read-only source address union, the const counterpart of the destination used in the
 		/// to-memory copy.
@@ -410,7 +409,7 @@ namespace LightVK
 	public struct VkCopyMemoryToImageIndirectInfoKHR
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkAddressCopyFlagsKHR srcCopyFlags;
 		public uint copyCount;
 		/// <summary>
@@ -429,7 +428,7 @@ namespace LightVK
 	public struct VkCopyMemoryToImageInfo
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkHostImageCopyFlags flags;
 		public VkImage dstImage;
 		public VkImageLayout dstImageLayout;
@@ -443,7 +442,7 @@ namespace LightVK
 	public struct VkCopyMemoryToMicromapInfoEXT
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkDeviceOrHostAddressConstKHR src;
 		public VkMicromapEXT dst;
 		public VkCopyMicromapModeEXT mode;
@@ -452,7 +451,7 @@ namespace LightVK
 	public struct VkCopyMicromapInfoEXT
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkMicromapEXT src;
 		public VkMicromapEXT dst;
 		public VkCopyMicromapModeEXT mode;
@@ -462,7 +461,7 @@ namespace LightVK
 	public struct VkCopyMicromapToMemoryInfoEXT
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkMicromapEXT src;
 		public VkDeviceOrHostAddressKHR dst;
 		public VkCopyMicromapModeEXT mode;
@@ -471,7 +470,7 @@ namespace LightVK
 	public struct VkCopyTensorInfoARM
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkTensorARM srcTensor;
 		public VkTensorARM dstTensor;
 		public uint regionCount;
@@ -486,7 +485,7 @@ namespace LightVK
 	public struct VkCuFunctionCreateInfoNVX
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkCuModuleNVX module;
 		/// <summary>
 		/// Null-terminated UTF-8 entry point name; the byte pointer mirrors the native const char*.
@@ -497,7 +496,7 @@ namespace LightVK
 	public struct VkCuModuleCreateInfoNVX
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		/// <summary>
 		/// nuint matches native size_t, so this field is 4 bytes in a 32-bit process and 8 in a
 		/// 64-bit one, and the offsets after it shift with pointer width.
@@ -507,13 +506,13 @@ namespace LightVK
 		/// dataSize bytes are read from here; the memory must remain valid for the duration of the
 		/// create call.
 		/// </summary>
-		public unsafe void*/*OPAQUE*/ pData;
+		public unsafe void* pData;
 	}
 
 	public struct VkCuModuleTexturingModeCreateInfoNVX
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkBool32 use64bitTexturing;
 	}
 
@@ -521,7 +520,7 @@ namespace LightVK
 	public struct VkCudaFunctionCreateInfoNV
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public VkCudaModuleNV module;
 		/// <summary>
 		/// Null-terminated UTF-8 entry point name, as with the CU function variant above.
@@ -532,9 +531,9 @@ namespace LightVK
 	public struct VkCudaModuleCreateInfoNV
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public nuint dataSize;
-		public unsafe void*/*OPAQUE*/ pData;
+		public unsafe void* pData;
 	}
 
 	[Flags]
@@ -542,7 +541,7 @@ namespace LightVK
 	public struct VkDataGraphPipelineCompilerControlCreateInfoARM
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		/// <summary>
 		/// Null-terminated byte string passed unchanged to the compiler.
 		/// </summary>
@@ -552,18 +551,18 @@ namespace LightVK
 	public struct VkDataGraphPipelineConstantARM
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public uint id;
 		/// <summary>
 		/// Raw constant bytes whose interpretation is decided by the structs chained through pNext.
 		/// </summary>
-		public unsafe void*/*OPAQUE*/ pConstantData;
+		public unsafe void* pConstantData;
 	}
 
 	public struct VkDataGraphPipelineConstantTensorSemiStructuredSparsityInfoARM
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public uint dimension;
 		public uint zeroCount;
 		public uint groupSize;
@@ -572,7 +571,7 @@ namespace LightVK
 	public struct VkDataGraphPipelineCreateInfoARM
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		/// <summary>
 		/// Declared as ulong because this flag type is 64-bit natively; an int enum here would
 		/// shift every later field.
@@ -588,7 +587,7 @@ namespace LightVK
 	public struct VkDataGraphPipelineDispatchInfoARM
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		/// <summary>
 		/// 64-bit flag storage, wider than the int-backed dispatch flags enum, so that enum has to
 		/// be converted when it is stored here.
@@ -599,7 +598,7 @@ namespace LightVK
 	public struct VkDataGraphPipelineIdentifierCreateInfoARM
 	{
 		public VkStructureType sType;
-		public unsafe void*/*OPAQUE*/ pNext;
+		public unsafe void* pNext;
 		public uint identifierSize;
 		/// <summary>
 		/// identifierSize bytes are read from this pointer; it is not null-terminated.
